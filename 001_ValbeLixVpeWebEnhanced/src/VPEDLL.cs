@@ -12,6 +12,7 @@ using System;
 using System.Text; 
 using System.Security; 
 using System.Runtime.InteropServices; 
+using ValbeLix.VpeCommunity;
 
 namespace ValbeLix.VpeWebEnhanced
 

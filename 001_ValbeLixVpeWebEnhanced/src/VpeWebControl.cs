@@ -16,6 +16,8 @@ using System.Text;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
+using ValbeLix.VpeCommunity;
+using CharSet = ValbeLix.VpeCommunity.CharSet;
 
 namespace ValbeLix.VpeWebEnhanced
 {
@@ -3578,8 +3580,8 @@ namespace ValbeLix.VpeWebEnhanced
 		/// </summary>
 		protected string sSwapFileName;
         protected bool bDocFileReadOnly;
-        protected PageFormat enPageFormat = ValbeLix.VpeWebEnhanced.PageFormat.A4;
-        protected PageOrientation enPageOrientation = ValbeLix.VpeWebEnhanced.PageOrientation.Portrait;
+        protected PageFormat enPageFormat = ValbeLix.VpeCommunity.PageFormat.A4;
+        protected PageOrientation enPageOrientation = ValbeLix.VpeCommunity.PageOrientation.Portrait;
         protected double nPageWidth = 21;
         protected double nPageHeight = 29.7;
 
@@ -3703,7 +3705,7 @@ namespace ValbeLix.VpeWebEnhanced
             if (!checkfile)
             {
                 VPEDLL.VpeSetPageOrientation(hDocument, (int)enPageOrientation);
-                if (enPageFormat == ValbeLix.VpeWebEnhanced.PageFormat.UserDefined)
+                if (enPageFormat == ValbeLix.VpeCommunity.PageFormat.UserDefined)
                 {
                     VPEDLL.VpeSetPageWidth(hDocument, nPageWidth);
                     VPEDLL.VpeSetPageHeight(hDocument, nPageHeight);

@@ -16,6 +16,7 @@ namespace ValbeLix.VpeEnterprise
 	using System.Text;
 	using System.Windows;
 	using System.Windows.Forms;
+	using ValbeLix.VpeCommunity;
 
 	/// <summary>
 	/// Represents the VPE Control

@@ -14,6 +14,7 @@ namespace ValbeLix.VpeEnterprise {
     using System.Drawing;
 	using System.Security.Permissions;
     using System.Windows.Forms;
+    using ValbeLix.VpeCommunity;
     using System.Windows.Forms.Design;
     using System.Runtime.InteropServices;
     using System.Text;

@@ -12,6 +12,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using ValbeLix.VpeCommunity;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;

@@ -14,6 +14,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Text;
 using System.Windows.Forms;
+using ValbeLix.VpeCommunity;
 using System.Runtime.InteropServices;
 
 namespace ValbeLix.VpeEnterprise
@@ -366,7 +367,7 @@ namespace ValbeLix.VpeEnterprise
     	        // With TCI_SRCCHARSET, TranslateCharsetInfo treats its first argument as a
     	        // character set value and fills CsInfo, whose ciACP field holds the matching ANSI
     	        // code page.
-    	        TranslateCharsetInfo((uint) WinCharSet, ref CsInfo, TCI_SRCCHARSET);
+    	        TranslateCharsetInfo((uint) WinCharSet, ref CsInfo, 1 /* TCI_SRCCHARSET */);
 	            Codepage = CsInfo.ciACP;
             }
         }

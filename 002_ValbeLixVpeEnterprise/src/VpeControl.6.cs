@@ -11,6 +11,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using ValbeLix.VpeCommunity;
 
 namespace ValbeLix.VpeEnterprise
 {
@@ -478,7 +479,7 @@ namespace ValbeLix.VpeEnterprise
 					Size sizeInflate = new Size(-2, -2);
 					Dimension.Inflate(sizeInflate);
 				}
-				VPEDLL.VpePreviewDocSP(hDocument, Dimension.Top, Dimension.Left, Dimension.Width, Dimension.Height, (int)PreviewState.ShowUnLocked);
+				VPEDLL.VpePreviewDocSP(hDocument, Dimension.Top, Dimension.Left, Dimension.Width, Dimension.Height, (int)PreviewState.Maximized);
 				// The control only takes part in tab navigation while an embedded preview is
 				// shown; ClosePreview turns this off again.
 				TabStop = true;
@@ -486,7 +487,7 @@ namespace ValbeLix.VpeEnterprise
 			else
 			{
 				// External window, use a default size
-				VPEDLL.VpePreviewDocSP(hDocument, 0, 0, 640, 480, (int)PreviewState.ShowUnLocked);
+				VPEDLL.VpePreviewDocSP(hDocument, 0, 0, 640, 480, (int)PreviewState.Maximized);
 			}
 		}
 		public void PreviewDoc(int Left, int Top, int Right, int Bottom, PreviewState PreviewState)

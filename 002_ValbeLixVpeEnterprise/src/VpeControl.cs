@@ -17,6 +17,7 @@ using System.Drawing.Printing;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Windows.Forms;
+using ValbeLix.VpeCommunity;
 
 namespace ValbeLix.VpeEnterprise
 {
@@ -32,7 +33,7 @@ namespace ValbeLix.VpeEnterprise
 		/// Marshal.GetLastWin32Error right after a zero return. CLSCompliant(false) is needed
 		/// because the return type is uint.
 		/// </summary>
-		[DllImport("winspool.drv", EntryPoint="OpenPrinter", SetLastError = true, CharSet=CharSet.Unicode)]
+		[DllImport("winspool.drv", EntryPoint="OpenPrinter", SetLastError = true, CharSet=System.Runtime.InteropServices.CharSet.Unicode)]
 		[SuppressUnmanagedCodeSecurity]
 		[CLSCompliant(false)]
 		protected static extern uint OpenPrinter(String PrinterName, ref IntPtr hPrinter, int pDefault);
@@ -42,7 +43,7 @@ namespace ValbeLix.VpeEnterprise
 		/// exactly one matching ClosePrinter. SetLastError is false here, so no last-error value is
 		/// captured after this call.
 		/// </summary>
-		[DllImport("winspool.drv", EntryPoint="ClosePrinter", SetLastError = false, CharSet=CharSet.Unicode)]
+		[DllImport("winspool.drv", EntryPoint="ClosePrinter", SetLastError = false, CharSet=System.Runtime.InteropServices.CharSet.Unicode)]
 		[SuppressUnmanagedCodeSecurity]
 		[CLSCompliant(false)]
 		protected static extern uint ClosePrinter(IntPtr hPrinter);
@@ -60,7 +61,7 @@ namespace ValbeLix.VpeEnterprise
 		/// them into the StringBuilder. cchMultiByte must not exceed that builder's capacity.
 		/// Passing 0 for cchMultiByte returns the required size instead of writing anything.
 		/// </summary>
-		[DllImport("kernel32.dll", CharSet=CharSet.Unicode, SetLastError=true, ExactSpelling=true)]
+		[DllImport("kernel32.dll", CharSet=System.Runtime.InteropServices.CharSet.Unicode, SetLastError=true, ExactSpelling=true)]
 		static extern int WideCharToMultiByte(uint CodePage, uint dwFlags, [In, MarshalAs(UnmanagedType.LPWStr)] string lpWideCharStr, int cchWideChar, StringBuilder lpMultiByteStr, int cchMultiByte, IntPtr lpDefaultChar, IntPtr lpUsedDefaultChar);
 
 		/// <summary>
@@ -100,7 +101,7 @@ namespace ValbeLix.VpeEnterprise
 		/// range 0xC000 to 0xFFFF, or zero on failure. CLSCompliant(false) is needed because of the
 		/// uint return.
 		/// </summary>
-		[DllImport("user32.dll", EntryPoint="RegisterWindowMessage", SetLastError=true, CharSet=CharSet.Unicode)]
+		[DllImport("user32.dll", EntryPoint="RegisterWindowMessage", SetLastError=true, CharSet=System.Runtime.InteropServices.CharSet.Unicode)]
 		[SuppressUnmanagedCodeSecurity]
 		[CLSCompliant(false)]
 		protected static extern uint RegisterWindowMessage(String s);
@@ -195,7 +196,7 @@ namespace ValbeLix.VpeEnterprise
 		/// read-only.
 		/// </summary>
 		protected BorderStyle enBorderStyle = BorderStyle.None;
-		protected RulersMeasure enRulersMeasure = RulersMeasure.Inches;
+		protected RulersMeasure enRulersMeasure = RulersMeasure.Inch;
 		protected bool btbGrid = false;
 		protected bool bGridVisible = false;
 		protected bool bEnableHelpRouting = true;

@@ -10,6 +10,7 @@
 using System.Runtime.InteropServices;
 using System;
 using System.Text;
+using ValbeLix.VpeWebProfessional;
 
 
 namespace ValbeLix.VpeWebCommunity

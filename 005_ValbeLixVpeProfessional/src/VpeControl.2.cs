@@ -4,8 +4,9 @@ using System.ComponentModel;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using ValbeLix.VpeCommunity;
 
-namespace ValbeLix.VpeProfessional
+namespace ValbeLix.VpeEnterprise
 {
     public partial class VpeControl : UserControl
     {
@@ -13,8 +14,6 @@ namespace ValbeLix.VpeProfessional
 
         // The properties for the Datamatrix symbols
 
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
-        public DataMatrixEccType DataMatrixEccType { get { ValidateDocIsOpen(); return (DataMatrixEccType)VPEDLL.VpeGetDataMatrixEccType(hDocument); } set { ValidateDocIsOpen(); VPEDLL.VpeSetDataMatrixEccType(hDocument, (Int32)value); } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
         public Int32 DataMatrixRows { get { ValidateDocIsOpen(); return VPEDLL.VpeGetDataMatrixRows(hDocument); } set { ValidateDocIsOpen(); VPEDLL.VpeSetDataMatrixRows(hDocument, value); } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
@@ -229,52 +228,6 @@ namespace ValbeLix.VpeProfessional
         public String ChartLabelsFontName { set { ValidateDocIsOpen(); VPEDLL.VpeSetChartLabelsFontName(hDocument, ConvertCodepage(value)); } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
         public String ChartAxesFontName { set { ValidateDocIsOpen(); VPEDLL.VpeSetChartAxesFontName(hDocument, ConvertCodepage(value)); } }
-
-        #endregion
-
-        #region Events
-
-        [Category("Behavior"), Description("Occurs when the preview window was destroyed - for example closed by the user - and AutoDelete is True. The document is also closed.")]
-        public event EventHandler AfterDestroyWindow
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)] add { a += value; }
-            [MethodImpl(MethodImplOptions.Synchronized)] remove { a -= value; }
-        }
-
-        [Category("Behavior"), Description("Occurs when the preview window is closing (before it is closed).")]
-        public event CancelEventHandler Closing
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)] add { b += value; }
-            [MethodImpl(MethodImplOptions.Synchronized)] remove { b -= value; }
-        }
-
-        [Category("Behavior"), Description("Occurs when the preview window was closed - for example by the user - and AutoDelete is False (which means, that the document is not destroyed if the preview is closed).")]
-        public event EventHandler AfterCloseWindow
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)] add { c += value; }
-            [MethodImpl(MethodImplOptions.Synchronized)] remove { c -= value; }
-        }
-
-        [Category("Behavior"), Description("Occurs when the user requests help for the control.")]
-        public event HelpEventHandler HelpRequested
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)] add { d += value; }
-            [MethodImpl(MethodImplOptions.Synchronized)] remove { d -= value; }
-        }
-
-        [Category("Default"), Description("Occurs when the user clicks onto the Open File toolbar button.")]
-        public event CancelEventHandler BeforeOpenFile
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)] add { f += value; }
-            [MethodImpl(MethodImplOptions.Synchronized)] remove { f -= value; }
-        }
-
-        [Category("Default"), Description("Occurs after a file has been opened.")]
-        public event EventHandler AfterOpenFile
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)] add { h += value; }
-            [MethodImpl(MethodImplOptions.Synchronized)] remove { h -= value; }
-        }
 
         #endregion
     }

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Text;
+using ValbeLix.VpeCommunity;
 
 namespace ValbeLix.VpeStandard
 {

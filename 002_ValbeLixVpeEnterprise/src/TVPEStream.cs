@@ -1,0 +1,29 @@
+namespace ValbeLix.VpeEnterprise
+{
+	using System;
+	
+	/// <summary>
+	/// This class is used to represent a Stream Object (for example a Memory Stream).
+	/// </summary>
+	public class TVPEStream
+	{
+		protected IntPtr hStream;
+
+		// Constructor
+		public TVPEStream(IntPtr hObj)
+		{	
+			hStream = hObj;
+		}
+
+		/// <summary>
+		/// The VPE32 SDK Object Handle (note: not the Windows Handle).
+		/// </summary>
+		public IntPtr ObjectHandle
+		{
+			get
+			{
+				return hStream;
+			}
+		}
+	}
+}
