@@ -2884,7 +2884,8 @@ namespace ValbeLix.VpeWebEnhanced
         /// <summary>
         /// Converts Text to the multi-byte encoding of the current Codepage with
         /// WideCharToMultiByte. A source length of -1 makes the call process the whole string
-        /// including its terminating null. The destination capacity is Text.Length + 1. A null Text
+        /// including its terminating null. The destination capacity is the size that a first call
+        /// with no buffer reports, so multi-byte code pages fit as well. A null Text
         /// returns null without calling native code.
         /// </summary>
         private string ConvertCodepage(string Text)
@@ -2895,8 +2896,8 @@ namespace ValbeLix.VpeWebEnhanced
             }
             else
             {
-                System.Text.StringBuilder sb = new StringBuilder(Text.Length + 1);
-                WideCharToMultiByte(Codepage, 0, Text, -1, sb, Text.Length + 1, System.IntPtr.Zero, System.IntPtr.Zero);
+                System.Text.StringBuilder sb = new StringBuilder(WideCharToMultiByte(Codepage, 0, Text, -1, null, 0, System.IntPtr.Zero, System.IntPtr.Zero));
+                WideCharToMultiByte(Codepage, 0, Text, -1, sb, sb.Capacity, System.IntPtr.Zero, System.IntPtr.Zero);
                 return sb.ToString();
             }
         }

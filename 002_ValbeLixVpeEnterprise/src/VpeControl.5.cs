@@ -322,15 +322,15 @@ namespace ValbeLix.VpeEnterprise
             }
             else
             {
-    	        // The buffer capacity is one more than the character count, leaving room for the
-    	        // terminating zero. The output size passed to WideCharToMultiByte is the same
-    	        // value, so the call never writes past the buffer.
-    	        StringBuilder buf = new StringBuilder(Text.Length + 1);	// max. for Unicode characters
+    	        // The buffer capacity is the size that a first call with no buffer reports, the
+    	        // terminating zero included, so multi-byte code pages fit as well. The output size
+    	        // passed to WideCharToMultiByte is the same value, so the call never writes past the buffer.
+    	        StringBuilder buf = new StringBuilder(WideCharToMultiByte(Codepage, 0, Text, -1, null, 0, IntPtr.Zero, IntPtr.Zero));
     	        // Passing -1 as the source length makes WideCharToMultiByte read up to the
     	        // string's terminating null. The marshalled StringBuilder receives the converted
     	        // bytes and is read back as a string, using the code page last chosen through the
     	        // CharSet setter.
-    	        WideCharToMultiByte(Codepage, 0, Text, -1, buf, Text.Length + 1, IntPtr.Zero, IntPtr.Zero);
+    	        WideCharToMultiByte(Codepage, 0, Text, -1, buf, buf.Capacity, IntPtr.Zero, IntPtr.Zero);
                 return buf.ToString();
             }
         }

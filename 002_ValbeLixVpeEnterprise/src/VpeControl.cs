@@ -61,7 +61,7 @@ namespace ValbeLix.VpeEnterprise
 		/// them into the StringBuilder. cchMultiByte must not exceed that builder's capacity.
 		/// Passing 0 for cchMultiByte returns the required size instead of writing anything.
 		/// </summary>
-		[DllImport("kernel32.dll", CharSet=System.Runtime.InteropServices.CharSet.Unicode, SetLastError=true, ExactSpelling=true)]
+		[DllImport("kernel32.dll", CharSet=System.Runtime.InteropServices.CharSet.Ansi, SetLastError=true, ExactSpelling=true)]
 		static extern int WideCharToMultiByte(uint CodePage, uint dwFlags, [In, MarshalAs(UnmanagedType.LPWStr)] string lpWideCharStr, int cchWideChar, StringBuilder lpMultiByteStr, int cchMultiByte, IntPtr lpDefaultChar, IntPtr lpUsedDefaultChar);
 
 		/// <summary>

@@ -75,9 +75,9 @@ namespace ValbeLix.VpeCommunity
         {
             if (Text == null) return null;
 
-            StringBuilder str = new StringBuilder(Text.Length + 1);
+            StringBuilder str = new StringBuilder(WideCharToMultiByte(Codepage, 0, Text, -1, null, 0, System.IntPtr.Zero, System.IntPtr.Zero));
 
-            WideCharToMultiByte(Codepage, 0, Text, -1, str, Text.Length + 1, System.IntPtr.Zero, System.IntPtr.Zero);
+            WideCharToMultiByte(Codepage, 0, Text, -1, str, str.Capacity, System.IntPtr.Zero, System.IntPtr.Zero);
 
             return str.ToString();
         }
