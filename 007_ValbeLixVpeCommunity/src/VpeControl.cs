@@ -4199,7 +4199,7 @@ namespace ValbeLix.VpeCommunity
         protected BorderStyle enBorderStyle;
         protected RulersMeasure enRulersMeasure;
 
-        protected string sSwapFileName; 
+        protected string sSwapFileName = ""; 
         protected bool bLockWidthHeight;
 
         /// <summary>
