@@ -24,6 +24,14 @@ namespace ValbeLix.Tests
 			return form;
 		}
 
+		/// <summary>A new file name in a folder of its own, with the extension given.</summary>
+		public static string TempFile(string extension)
+		{
+			string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+			System.IO.Directory.CreateDirectory(dir);
+			return System.IO.Path.Combine(dir, "doc" + extension);
+		}
+
 		public static int Send(Control control, string name, int wParam = 0, int lParam = 0)
 		{
 			int msg = (int)RegisterWindowMessage(")/$%!" + name);
