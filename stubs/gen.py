@@ -44,19 +44,18 @@ def c_type(cs, wide=False):
 
 
 class Decl:
+    def __init__(self, m):
+        self.dll, self.ordinal, self.cs_ret, self.name, params = m.groups()
+        self.params = [Param(p) for p in params.split(',') if p.strip()]
+
     @property
     def ret(self):
         return c_type(self.cs_ret)
 
-    def __init__(self, m):
-        self.dll, self.ordinal, ret, self.name, params = m.groups()
-        self.cs_ret = ret
-        self.params = [Param(p) for p in params.split(',') if p.strip()]
-
-    def signature(self, name=None):
+    def signature(self):
         params = ', '.join(p.c + ('' if p.c.endswith('*') else ' ') + p.name for p in self.params)
         ret = self.ret + ('' if self.ret.endswith('*') else ' ')
-        return '%s%s(%s)' % (ret, name or self.name, params or 'void')
+        return '%s%s(%s)' % (ret, self.name, params or 'void')
 
 
 def strip_comments(text):
