@@ -720,6 +720,8 @@ static double text(struct doc *d, const char *kind, double x, double y, double x
 	double r[4], lh = line_height(d), bottom;
 	struct lines l;
 	int first = 0, breaks = 0;
+	if (s == NULL)
+		s = "";
 	resolve(d, x, y, x2, y2, r);
 	if (r[2] == VFREE)
 		r[2] = current_page(d)->out[2] > r[0] ? current_page(d)->out[2] : r[0] + font_size(d) * AVERAGE_CHAR_WIDTH * chars(s, strlen(s));
