@@ -32,7 +32,7 @@ namespace ValbeLix.Tests
 			return System.IO.Path.Combine(dir, "doc" + extension);
 		}
 
-		public static int Send(Control control, string name, int wParam = 0, int lParam = 0)
+		public static int Send(Control control, string name, int wParam = 0, long lParam = 0)
 		{
 			int msg = (int)RegisterWindowMessage(")/$%!" + name);
 			return (int)SendMessage(control.Handle, msg, new IntPtr(wParam), new IntPtr(lParam));
