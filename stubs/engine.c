@@ -1108,6 +1108,18 @@ static void free_doc(struct doc *d)
 	free(d);
 }
 
+/* The format of a page read from a file: the first whose size it has, upright or turned to
+ * landscape; else user defined (0). */
+static int page_format(const struct page *p)
+{
+	int row;
+	for (row = 1; row < (int)(sizeof formats / sizeof formats[0]); row++)
+		if ((formats[row][0] == p->width && formats[row][1] == p->height) ||
+			(p->orientation == 2 && formats[row][0] == p->height && formats[row][1] == p->width))
+			return -row;
+	return 0;
+}
+
 /* A document kept in a file: read from it when it exists, written back to it on CloseDoc. */
 void *VpeOpenDocFile(void *hWndParent, const char *file_name, const char *title, int flags)
 {
@@ -1137,6 +1149,7 @@ void *VpeOpenDocFile(void *hWndParent, const char *file_name, const char *title,
 		set_num(d, "PageWidth", d->pages[0]->width);
 		set_num(d, "PageHeight", d->pages[0]->height);
 		set_num(d, "PageOrientation", d->pages[0]->orientation);
+		set_num(d, "PageFormat", page_format(d->pages[0]));
 	} else if (d->read_only) {
 		free_doc(d);
 		return NULL;
