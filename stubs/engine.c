@@ -1212,14 +1212,28 @@ int VpeReadDocPageRange(void *hDoc, const char *file_name, int from_page, int to
 
 /* ---- page setup and navigation ---- */
 
+/* A new size of the current page and of the pages to come: the output rectangles keep their
+ * distance to the right and bottom edges. */
+static void resize(struct doc *d, double width, double height)
+{
+	struct page *p = current_page(d);
+	d->default_out[2] += width - get_num(d, "PageWidth");
+	d->default_out[3] += height - get_num(d, "PageHeight");
+	p->out[2] += width - p->width;
+	p->out[3] += height - p->height;
+	p->width = width;
+	p->height = height;
+	set_num(d, "PageWidth", width);
+	set_num(d, "PageHeight", height);
+}
+
 void VpeSetPageWidth(void *hDoc, double page_width)
 {
 	struct doc *d = doc_of(hDoc);
 	if (d == NULL)
 		return;
-	set_num(d, "PageWidth", page_width);
+	resize(d, page_width, current_page(d)->height);
 	set_num(d, "PageFormat", 0);
-	current_page(d)->width = page_width;
 }
 
 void VpeSetPageHeight(void *hDoc, double page_height)
@@ -1227,9 +1241,8 @@ void VpeSetPageHeight(void *hDoc, double page_height)
 	struct doc *d = doc_of(hDoc);
 	if (d == NULL)
 		return;
-	set_num(d, "PageHeight", page_height);
+	resize(d, current_page(d)->width, page_height);
 	set_num(d, "PageFormat", 0);
-	current_page(d)->height = page_height;
 }
 
 double VpeGetPageWidth(void *hDoc)
@@ -1255,12 +1268,8 @@ void VpeSetPageOrientation(void *hDoc, int orientation)
 	p = current_page(d);
 	w = p->width;
 	h = p->height;
-	if ((orientation == 2) == (w < h)) {
-		p->width = h;
-		p->height = w;
-		set_num(d, "PageWidth", h);
-		set_num(d, "PageHeight", w);
-	}
+	if ((orientation == 2) == (w < h))
+		resize(d, h, w);
 	p->orientation = orientation;
 	set_num(d, "PageOrientation", orientation);
 }

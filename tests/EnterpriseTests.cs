@@ -176,8 +176,8 @@ namespace ValbeLix.Tests
 			{
 				vpe.OpenDoc();
 				template.OpenDoc();
-				template.SetOutRect(2, 3, 10, 20);
 				template.PageWidth = 15;
+				template.SetOutRect(2, 3, 10, 20);
 				template.FontSize = 20;
 				double ascent = vpe.FontAscent;
 				vpe.UseTemplateMargins(new TVPETemplate(template.hDocument), 1);
