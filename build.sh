@@ -5,7 +5,7 @@ set -eo pipefail
 cd "$(dirname "$0")"
 make -s -C stubs OUT=../bin/native
 dotnet build ValbeLix.slnx -nologo -v:q -clp:ErrorsOnly
-cp bin/native/*.dll bin/native/*.drv bin/ValbeLix.Tests/
+for d in bin/ValbeLix.Tests bin/CommunityExample bin/EnterpriseExample; do cp bin/native/*.dll bin/native/*.drv $d/; done
 runner="$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
 xvfb-run -a mono "$runner" bin/ValbeLix.Tests/ValbeLix.Tests.dll -noappdomain -parallel none | tee bin/tests.log
