@@ -16,7 +16,7 @@ namespace ValbeLix.VpeEnterprise
 		}
 
 		/// <summary>
-		/// The VPE32 SDK Object Handle (note: not the Windows Handle).
+		/// The document engine's object handle (note: not the Windows Handle).
 		/// </summary>
 		public IntPtr ObjectHandle
 		{
