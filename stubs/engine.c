@@ -395,6 +395,19 @@ static const char *get_str(void *h, const char *name)
 	return "";
 }
 
+/* Adds an entry to a setting that lists them, sep apart. */
+static void append_entry(void *hDoc, const char *name, const char *sep, const char *entry)
+{
+	const char *old = get_str(hDoc, name);
+	char *t;
+	if (doc_of(hDoc) == NULL)
+		return;
+	t = malloc(strlen(old) + strlen(sep) + strlen(entry) + 1);
+	sprintf(t, "%s%s%s", old, *old ? sep : "", entry);
+	set_str(hDoc, name, t);
+	free(t);
+}
+
 static void free_settings(struct setting *s)
 {
 	while (s != NULL) {
@@ -491,13 +504,18 @@ static void free_object(struct object *o)
 	free(o);
 }
 
-static void free_page(struct page *p)
+static void clear_objects(struct page *p)
 {
 	while (p->first != NULL) {
 		struct object *next = p->first->next;
 		free_object(p->first);
 		p->first = next;
 	}
+}
+
+static void free_page(struct page *p)
+{
+	clear_objects(p);
 	free(p->devdata);
 	free(p);
 }
@@ -695,6 +713,12 @@ static int auto_break(struct doc *d)
 	return mode == AUTO_BREAK_ON || mode == AUTO_BREAK_FULL;
 }
 
+/* PageBreak when text of a free height would run past the bottom of the output rectangle. */
+static int render_status(struct doc *d, int free_bottom, double bottom)
+{
+	return free_bottom && auto_break(d) && bottom > current_page(d)->out[3] ? RENDER_PAGE_BREAK : RENDER_NO_PAGE_BREAK;
+}
+
 static char *join(struct lines *l, int from, int to)
 {
 	size_t n = 0;
@@ -730,9 +754,8 @@ static double text(struct doc *d, const char *kind, double x, double y, double x
 	d->render[0] = r[2] - r[0];
 	d->render[1] = bottom - r[1];
 	if (render) {
-		int status = r[3] == VFREE && auto_break(d) && bottom > current_page(d)->out[3] ? RENDER_PAGE_BREAK : RENDER_NO_PAGE_BREAK;
 		free_lines(&l);
-		return status;
+		return render_status(d, r[3] == VFREE, bottom);
 	}
 	while (r[3] == VFREE && auto_break(d)) {
 		double out_bottom = current_page(d)->out[3];
@@ -795,18 +818,26 @@ static void write_object(FILE *f, struct object *o)
 	fputc('\n', f);
 }
 
-static void write_page(FILE *f, struct page *p)
+/* A page; given an area, that is its output rectangle and only the objects in it are written. */
+static void write_page(FILE *f, struct page *p, const double *area)
 {
 	struct object *o;
+	const double *out = area != NULL ? area : p->out;
 	fprintf(f, "page %.10g %.10g %d %.10g %.10g %.10g %.10g\n", p->width, p->height, p->orientation,
-		p->out[0], p->out[1], p->out[2], p->out[3]);
+		out[0], out[1], out[2], out[3]);
 	for (o = p->first; o != NULL; o = o->next)
-		write_object(f, o);
-	if (p->devdata != NULL) {
+		if (area == NULL || (o->right >= area[0] && o->left <= area[2] && o->bottom >= area[1] && o->top <= area[3]))
+			write_object(f, o);
+	if (p->devdata != NULL && area == NULL) {
 		fputs("devdata ", f);
 		put_quoted(f, p->devdata);
 		fputc('\n', f);
 	}
+}
+
+static void write_header(FILE *f, struct doc *d)
+{
+	fprintf(f, "listing 1 %s\n", d->licensed ? "licensed" : "unlicensed");
 }
 
 /* Pages from..to (1-based, inclusive; 0 or less for the first or last). */
@@ -817,9 +848,9 @@ static void write_listing(FILE *f, struct doc *d, int from, int to)
 		from = 1;
 	if (to < 1 || to > d->page_count)
 		to = d->page_count;
-	fprintf(f, "listing 1 %s\n", d->licensed ? "licensed" : "unlicensed");
+	write_header(f, d);
 	for (i = from - 1; i < to; i++)
-		write_page(f, d->pages[i]);
+		write_page(f, d->pages[i], NULL);
 }
 
 /* Reads a quoted string at *p, advancing past it. */
@@ -862,11 +893,7 @@ static int read_listing(struct doc *d, FILE *f, int from, int to)
 			page_no++;
 			if (page_no >= from && (to < 1 || page_no <= to)) {
 				p = new_page(d, d->page_count);
-				while (p->first != NULL) {
-					struct object *next = p->first->next;
-					free_object(p->first);
-					p->first = next;
-				}
+				clear_objects(p);
 				if (first_new < 0)
 					first_new = d->page_count - 1;
 				sscanf(line + 5, "%lf %lf %d %lf %lf %lf %lf", &p->width, &p->height, &p->orientation,
@@ -1375,15 +1402,9 @@ void VpeInsertPage(void *hDoc)
 void VpeClearPage(void *hDoc)
 {
 	struct doc *d = doc_of(hDoc);
-	struct page *p;
 	if (d == NULL)
 		return;
-	p = current_page(d);
-	while (p->first != NULL) {
-		struct object *next = p->first->next;
-		free_object(p->first);
-		p->first = next;
-	}
+	clear_objects(current_page(d));
 }
 
 /* Removes the current page; the last page stays, emptied. */
@@ -2385,7 +2406,7 @@ static double rtf(void *hDoc, const char *kind, double x, double y, double x2, d
 	free(plain);
 	d->render[0] = r[2] - r[0];
 	d->render[1] = bottom - r[1];
-	status = r[3] == VFREE && auto_break(d) && bottom > current_page(d)->out[3] ? RENDER_PAGE_BREAK : RENDER_NO_PAGE_BREAK;
+	status = render_status(d, r[3] == VFREE, bottom);
 	if (!render) {
 		r[3] = bottom;
 		add_object(d, kind, r, s);
@@ -2482,15 +2503,10 @@ void VpeSetRTFColor(void *hDoc, int ID, int color)
 /* Tab positions are kept as one setting, "Tabs", the positions apart by spaces. */
 void VpeSetTab(void *hDoc, double tab_position, int reserved)
 {
-	char *t, add[32];
+	char add[32];
 	(void)reserved;
-	if (doc_of(hDoc) == NULL)
-		return;
 	snprintf(add, sizeof add, "%.10g", tab_position);
-	t = malloc(strlen(get_str(hDoc, "Tabs")) + sizeof add + 1);
-	sprintf(t, "%s%s%s", get_str(hDoc, "Tabs"), *get_str(hDoc, "Tabs") ? " " : "", add);
-	set_str(hDoc, "Tabs", t);
-	free(t);
+	append_entry(hDoc, "Tabs", " ", add);
 }
 
 void VpeClearTab(void *hDoc, double tab_position)
@@ -2663,21 +2679,16 @@ void VpeAddColorProfile(void *hDoc, const char *Subtype, const char *OutputCondi
 {
 	const char *parts[] = { Subtype, OutputCondition, OutputConditionIdentifier, RegistryName, Info, FileName };
 	char *t;
-	size_t n = strlen(get_str(hDoc, "ColorProfiles")) + 8, i;
-	if (doc_of(hDoc) == NULL)
-		return;
+	size_t n = 1, i;
 	for (i = 0; i < 6; i++)
 		n += strlen(parts[i] != NULL ? parts[i] : "") + 1;
-	t = malloc(n);
-	strcpy(t, get_str(hDoc, "ColorProfiles"));
-	if (*t)
-		strcat(t, "\n");
+	t = calloc(n, 1);
 	for (i = 0; i < 6; i++) {
 		if (i)
 			strcat(t, "|");
 		strcat(t, parts[i] != NULL ? parts[i] : "");
 	}
-	set_str(hDoc, "ColorProfiles", t);
+	append_entry(hDoc, "ColorProfiles", "\n", t);
 	free(t);
 }
 
@@ -2708,6 +2719,7 @@ static void paint_udos(struct doc *d, struct page *p, int printing, int dpi_x, i
 	static void *gdiplus;
 	struct object *o;
 	void *bitmap = NULL, *graphics = NULL;
+	int width, height;
 	gdip_bitmap_fn create_bitmap;
 	gdip_graphics_fn graphics_of;
 	for (o = p->first; o != NULL && strcmp(o->kind, "UDO") != 0; o = o->next)
@@ -2720,11 +2732,13 @@ static void paint_udos(struct doc *d, struct page *p, int printing, int dpi_x, i
 	graphics_of = gdiplus ? (gdip_graphics_fn)dlsym(gdiplus, "GdipGetImageGraphicsContext") : NULL;
 	if (create_bitmap == NULL || graphics_of == NULL)
 		return;
-	if (create_bitmap((int)(p->width / 2.54 * dpi_x), (int)(p->height / 2.54 * dpi_y), 0, 0x26200A, NULL, &bitmap) == 18) {
+	width = (int)(p->width / 2.54 * dpi_x);
+	height = (int)(p->height / 2.54 * dpi_y);
+	if (create_bitmap(width, height, 0, 0x26200A, NULL, &bitmap) == 18) {
 		uintptr_t token;
 		int input[4] = { 1, 0, 0, 0 };
 		((gdip_startup_fn)dlsym(gdiplus, "GdiplusStartup"))(&token, input, NULL);
-		create_bitmap((int)(p->width / 2.54 * dpi_x), (int)(p->height / 2.54 * dpi_y), 0, 0x26200A, NULL, &bitmap);
+		create_bitmap(width, height, 0, 0x26200A, NULL, &bitmap);
 	}
 	if (bitmap == NULL || graphics_of(bitmap, &graphics) != 0)
 		return;
@@ -2754,29 +2768,14 @@ static void paint_udos(struct doc *d, struct page *p, int printing, int dpi_x, i
 
 static int export_page(struct doc *d, FILE *f, int page_no, const double *area)
 {
-	struct page *p, *part;
-	struct object *o;
 	int dpi = (int)get_num(d, "DocExportPictureResolution");
 	if (page_no < 1 || page_no > d->page_count) {
 		set_last_error(d, ERR_PIC_EXPORT);
 		return 0;
 	}
-	p = d->pages[page_no - 1];
-	paint_udos(d, p, 0, dpi, dpi);
-	part = calloc(1, sizeof *part);
-	*part = *p;
-	part->first = NULL;
-	part->devdata = NULL;
-	if (area != NULL) {
-		memcpy(part->out, area, sizeof part->out);
-		fprintf(f, "listing 1 %s\n", d->licensed ? "licensed" : "unlicensed");
-		write_page(f, part);
-		for (o = p->first; o != NULL; o = o->next)
-			if (o->right >= area[0] && o->left <= area[2] && o->bottom >= area[1] && o->top <= area[3])
-				write_object(f, o);
-	} else
-		write_listing(f, d, page_no, page_no);
-	free(part);
+	paint_udos(d, d->pages[page_no - 1], 0, dpi, dpi);
+	write_header(f, d);
+	write_page(f, d->pages[page_no - 1], area);
 	set_last_error(d, ERR_OK);
 	return 1;
 }
@@ -3021,7 +3020,7 @@ void VpePrintDoc(void *hDoc, int with_setup)
 	if (get_num(d, "DevToFile") != 0 && *get_str(d, "DevFileName")) {
 		out = fopen(get_str(d, "DevFileName"), "w");
 		if (out != NULL)
-			fprintf(out, "listing 1 %s\n", d->licensed ? "licensed" : "unlicensed");
+			write_header(out, d);
 	}
 	for (i = from; i <= to; i++) {
 		if ((options & PRINT_EVEN) && i % 2 != 0)
@@ -3033,7 +3032,7 @@ void VpePrintDoc(void *hDoc, int with_setup)
 			goto abort;
 		paint_udos(d, d->pages[i - 1], 1, (int)get_num(d, "DevYResolution"), (int)get_num(d, "DevYResolution"));
 		if (out != NULL)
-			write_page(out, d->pages[i - 1]);
+			write_page(out, d->pages[i - 1], NULL);
 	}
 	if (out != NULL)
 		fclose(out);
@@ -3059,13 +3058,9 @@ int VpeIsMAPIInstalled(void *hDoc)
 
 void VpeAddMailReceiver(void *hDoc, const char *receiver, int recip_class)
 {
-	char *t, add[16];
-	if (doc_of(hDoc) == NULL)
-		return;
-	snprintf(add, sizeof add, "%d:", recip_class);
-	t = malloc(strlen(get_str(hDoc, "MailReceivers")) + strlen(add) + strlen(receiver != NULL ? receiver : "") + 2);
-	sprintf(t, "%s%s%s%s", get_str(hDoc, "MailReceivers"), *get_str(hDoc, "MailReceivers") ? "\n" : "", add, receiver != NULL ? receiver : "");
-	set_str(hDoc, "MailReceivers", t);
+	char *t = malloc(strlen(receiver != NULL ? receiver : "") + 16);
+	sprintf(t, "%d:%s", recip_class, receiver != NULL ? receiver : "");
+	append_entry(hDoc, "MailReceivers", "\n", t);
 	free(t);
 }
 
@@ -3076,12 +3071,9 @@ void VpeClearMailReceivers(void *hDoc)
 
 void VpeAddMailAttachment(void *hDoc, const char *path, const char *file_name)
 {
-	char *t;
-	if (doc_of(hDoc) == NULL)
-		return;
-	t = malloc(strlen(get_str(hDoc, "MailAttachments")) + strlen(path != NULL ? path : "") + strlen(file_name != NULL ? file_name : "") + 3);
-	sprintf(t, "%s%s%s|%s", get_str(hDoc, "MailAttachments"), *get_str(hDoc, "MailAttachments") ? "\n" : "", path != NULL ? path : "", file_name != NULL ? file_name : "");
-	set_str(hDoc, "MailAttachments", t);
+	char *t = malloc(strlen(path != NULL ? path : "") + strlen(file_name != NULL ? file_name : "") + 2);
+	sprintf(t, "%s|%s", path != NULL ? path : "", file_name != NULL ? file_name : "");
+	append_entry(hDoc, "MailAttachments", "\n", t);
 	free(t);
 }
 
