@@ -14,9 +14,7 @@ namespace ValbeLix.Tests
 
 		static string[] Objects(VpeControl vpe)
 		{
-			string file = Hosting.TempFile(".vpe");
-			Assert.True(vpe.WriteDoc(file));
-			return File.ReadAllLines(file).Where(l => l.StartsWith("object ")).ToArray();
+			return EngineTests.Listing(vpe.WriteDoc).Where(l => l.StartsWith("object ")).ToArray();
 		}
 
 		[Fact]
