@@ -7,12 +7,8 @@
 
 #include "utf16.h"
 
-#define ERROR_INSUFFICIENT_BUFFER 122
-
-static unsigned int last_error;
-
 /* Returns the bytes written (the bytes needed when cchMultiByte is 0), counting the terminating
- * zero when cchWideChar is -1, as Win32 does; 0 with ERROR_INSUFFICIENT_BUFFER when they don't fit. */
+ * zero when cchWideChar is -1, as Win32 does; 0 when they don't fit. */
 int WideCharToMultiByte(unsigned int CodePage, unsigned int dwFlags, const uint16_t *lpWideCharStr, int cchWideChar,
 	char *lpMultiByteStr, int cchMultiByte, const char *lpDefaultChar, int *lpUsedDefaultChar)
 {
@@ -24,10 +20,8 @@ int WideCharToMultiByte(unsigned int CodePage, unsigned int dwFlags, const uint1
 		*lpUsedDefaultChar = 0;
 	if (cchMultiByte == 0)
 		return (int)needed;
-	if (lpMultiByteStr == NULL || needed > (size_t)cchMultiByte) {
-		last_error = ERROR_INSUFFICIENT_BUFFER;
+	if (lpMultiByteStr == NULL || needed > (size_t)cchMultiByte)
 		return 0;
-	}
 	utf16_to_utf8(lpWideCharStr, cchWideChar, lpMultiByteStr, needed);
 	if (cchWideChar < 0)
 		lpMultiByteStr[needed - 1] = 0;
