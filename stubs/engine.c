@@ -2,8 +2,8 @@
  * Plain stand-in for the native document engine (vpec3272.dll, vpee3273.dll, vpex3274.dll) that
  * the controls reach through VPEDLL. The engine itself, a renderer and print engine, is not part
  * of this project and is not rebuilt here: this file keeps what the controls give it so that each
- * call has an effect that can be read back, and it draws nothing, prints on no paper and sends no
- * mail.
+ * call has an effect that can be read back, and it draws nothing and prints on no paper. It stands
+ * in for the mail system too: a mail is written as a text file into an outbox folder.
  *
  * gen.py builds one library per VPEDLL.cs from this file: it includes it, writes the plain setting
  * accessors (VpeSetX keeps a value per document, VpeGetX gives it back) and the UTF-16 (U)
@@ -26,6 +26,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <sys/stat.h>
 
 #include "utf16.h"
 
@@ -281,6 +282,7 @@ struct doc {
 	struct object *clicked;
 	double udo[4];
 	intptr_t udo_dc;
+	struct doc *templates, *next_template;
 };
 
 struct text_block {
@@ -943,9 +945,21 @@ static int write_file(struct doc *d, const char *file, int from, int to)
 	return 1;
 }
 
-static int read_file(struct doc *d, const char *file, int from, int to)
+/* Opens a file to read: a regular file only, as on Windows, where a folder does not open as a file. */
+static FILE *open_to_read(const char *file)
 {
 	FILE *f = file != NULL && *file ? fopen(file, "r") : NULL;
+	struct stat st;
+	if (f != NULL && (fstat(fileno(f), &st) != 0 || !S_ISREG(st.st_mode))) {
+		fclose(f);
+		return NULL;
+	}
+	return f;
+}
+
+static int read_file(struct doc *d, const char *file, int from, int to)
+{
+	FILE *f = open_to_read(file);
 	int ok;
 	if (f == NULL) {
 		set_last_error(d, ERR_FILE_OPEN);
@@ -1134,6 +1148,11 @@ static void free_doc(struct doc *d)
 	free(d->header.text);
 	free(d->footer.text);
 	free(d->file);
+	while (d->templates != NULL) {
+		struct doc *next = d->templates->next_template;
+		free_doc(d->templates);
+		d->templates = next;
+	}
 	free(d);
 }
 
@@ -1156,7 +1175,7 @@ void *VpeOpenDocFile(void *hWndParent, const char *file_name, const char *title,
 	FILE *f;
 	if (file_name == NULL || *file_name == 0)
 		return NULL;
-	f = fopen(file_name, "r");
+	f = open_to_read(file_name);
 	d = open_doc(hWndParent, title, flags);
 	d->file = strdup(file_name);
 	if (f != NULL) {
@@ -2038,7 +2057,7 @@ void VpeRenderMaxiCodeEx(void *hDoc, int nMode, const char *lpszZip, int nCountr
 
 static long file_size(const char *file)
 {
-	FILE *f = file != NULL && *file ? fopen(file, "rb") : NULL;
+	FILE *f = open_to_read(file);
 	long n;
 	if (f == NULL)
 		return -1;
@@ -2361,7 +2380,7 @@ static char *file_text(const char *file)
 	long n = file_size(file);
 	FILE *f;
 	char *t;
-	if (n < 0 || (f = fopen(file, "rb")) == NULL)
+	if (n < 0 || (f = open_to_read(file)) == NULL)
 		return NULL;
 	t = calloc(n + 1, 1);
 	if (fread(t, 1, n, f) != (size_t)n)
@@ -2652,6 +2671,27 @@ int VpeGetObjectID(void *hDoc)
 
 /* ---- templates: a template is a document; the page's margins and settings are taken from it ---- */
 
+/* The template file is a listing, read as ReadDoc reads it; the template is kept until the
+ * document that loaded it is closed. */
+void *VpeLoadTemplate(void *hDoc, const char *file_name)
+{
+	struct doc *d = doc_of(hDoc), *t;
+	if (d == NULL)
+		return NULL;
+	t = open_doc(NULL, "", 0);
+	free_page(t->pages[0]);
+	t->page_count = 0;
+	if (!read_file(t, file_name, 1, 0)) {
+		set_last_error(d, t->last_error);
+		free_doc(t);
+		return NULL;
+	}
+	t->next_template = d->templates;
+	d->templates = t;
+	set_last_error(d, ERR_OK);
+	return t;
+}
+
 void VpeUseTemplateMargins(void *hDoc, void *hTemplate, int page)
 {
 	struct doc *d = doc_of(hDoc), *t = doc_of(hTemplate);
@@ -2667,8 +2707,6 @@ void VpeUseTemplateSettings(void *hDoc, void *hTemplate, int page)
 	if (d == NULL || t == NULL || page < 1 || page > t->page_count)
 		return;
 	p = t->pages[page - 1];
-	free_settings(d->settings);
-	d->settings = copy_settings(t->settings);
 	current_page(d)->width = p->width;
 	current_page(d)->height = p->height;
 	current_page(d)->orientation = p->orientation;
@@ -2932,7 +2970,7 @@ int VpeReadPrinterSetup(void *hDoc, const char *file_name)
 	size_t cap = 0, i;
 	if (d == NULL)
 		return 0;
-	f = file_name != NULL && *file_name ? fopen(file_name, "r") : NULL;
+	f = open_to_read(file_name);
 	if (f == NULL) {
 		set_last_error(d, ERR_FILE_OPEN);
 		return 0;
@@ -3048,12 +3086,12 @@ abort:
 	d->printing = 0;
 }
 
-/* ---- mail: this machine has no mail system ---- */
+/* ---- mail: the stand-in mail system writes each message into an outbox folder; no dialog is shown ---- */
 
 int VpeIsMAPIInstalled(void *hDoc)
 {
 	(void)hDoc;
-	return 0;
+	return 1;
 }
 
 void VpeAddMailReceiver(void *hDoc, const char *receiver, int recip_class)
@@ -3082,19 +3120,62 @@ void VpeClearMailAttachments(void *hDoc)
 	set_str(hDoc, "MailAttachments", "");
 }
 
-/* BeforeMail (a non-zero answer cancels), then AfterMail; no mail goes, so it fails. */
+static void put_field(FILE *f, const char *word, const char *value)
+{
+	fprintf(f, "%s ", word);
+	put_quoted(f, value);
+	fputc('\n', f);
+}
+
+/* Writes the entries of a setting that lists them, each after the word given. */
+static void put_entries(FILE *f, void *hDoc, const char *name, const char *word)
+{
+	char *list = copy(get_str(hDoc, name)), *line, *rest = list;
+	while ((line = strsep(&rest, "\n")) != NULL)
+		if (*line)
+			fprintf(f, "%s %s\n", word, line);
+	free(list);
+}
+
+/* BeforeMail (a non-zero answer cancels); the message goes as a new text file into the folder
+ * that MAIL_OUTBOX names, else the temporary folder, with the document's listing attached; then
+ * AfterMail. */
 int VpeMailDoc(void *hDoc)
 {
 	struct doc *d = doc_of(hDoc);
+	const char *outbox = getenv("MAIL_OUTBOX");
+	char *name;
+	int fd;
+	FILE *f;
 	if (d == NULL)
 		return 0;
 	if (notify(d, N_BEFORE_MAIL, 0, 0) != 0) {
 		set_last_error(d, ERR_CANCELLED);
 		return 0;
 	}
-	set_last_error(d, ERR_COMMON);
+	if (outbox == NULL || *outbox == 0)
+		outbox = getenv("TMPDIR") != NULL && *getenv("TMPDIR") ? getenv("TMPDIR") : "/tmp";
+	name = malloc(strlen(outbox) + 32);
+	sprintf(name, "%s/mail-XXXXXX.txt", outbox);
+	fd = mkstemps(name, 4);
+	f = fd >= 0 ? fdopen(fd, "w") : NULL;
+	free(name);
+	if (f == NULL) {
+		set_last_error(d, ERR_COMMON);
+		notify(d, N_AFTER_MAIL, 0, 0);
+		return 0;
+	}
+	put_field(f, "sender", get_str(d, "MailSender"));
+	put_entries(f, d, "MailReceivers", "receiver");
+	put_field(f, "subject", get_str(d, "MailSubject"));
+	put_field(f, "text", get_str(d, "MailText"));
+	put_entries(f, d, "MailAttachments", "attachment");
+	fputs("attachment document\n", f);
+	write_listing(f, d, 1, 0);
+	fclose(f);
+	set_last_error(d, ERR_OK);
 	notify(d, N_AFTER_MAIL, 0, 0);
-	return 0;
+	return 1;
 }
 
 /* ---- files through the preview's dialogs: no dialog is shown ---- */

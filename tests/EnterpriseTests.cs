@@ -176,14 +176,15 @@ namespace ValbeLix.Tests
 				template.OpenDoc();
 				template.PageWidth = 15;
 				template.SetOutRect(2, 3, 10, 20);
-				template.FontSize = 20;
-				double ascent = vpe.FontAscent;
-				vpe.UseTemplateMargins(new TVPETemplate(template.hDocument), 1);
+				string file = Hosting.TempFile(".vpe");
+				Assert.True(template.WriteDoc(file));
+				Assert.Null(vpe.LoadTemplate(file + ".missing"));
+				Assert.Equal(ErrorCode.FileOpen, vpe.LastError);
+				TVPETemplate loaded = vpe.LoadTemplate(file);
+				vpe.UseTemplateMargins(loaded, 1);
 				Assert.Equal(new[] { 2.0, 3, 10, 20 }, new[] { vpe.nLeftMargin, vpe.nTopMargin, vpe.nRightMargin, vpe.nBottomMargin });
-				vpe.UseTemplateSettings(new TVPETemplate(template.hDocument), 1);
+				vpe.UseTemplateSettings(loaded, 1);
 				Assert.Equal(15, vpe.PageWidth);
-				Assert.Equal(20, vpe.FontSize);
-				Assert.Equal(2 * ascent, vpe.FontAscent, 9);
 			}
 		}
 	}

@@ -170,22 +170,41 @@ namespace ValbeLix.Tests
 		}
 
 		[Fact]
-		public void CommunityMailIsCancelledByBeforeMailAndFailsWithoutMapi()
+		public void CommunityMailIsCancelledByBeforeMailElseGoesToTheOutboxWithTheDocument()
 		{
 			var vpe = new Community.VpeControl();
 			using (Form form = Hosting.Show(vpe))
 			{
 				vpe.OpenDoc();
-				Assert.Equal(Community.MAPIStatus.NotInstalled, vpe.IsMAPIInstalled);
+				vpe.Print(1, 1, "mailed");
+				Assert.Equal(Community.MAPIStatus.Installed, vpe.IsMAPIInstalled);
+				vpe.AddMailReceiver("someone@example.com", Community.RecipientClass.Cc);
+				vpe.MailSubject = "The report";
+				vpe.AddMailAttachment("/data/report.csv", "report.csv");
 				bool cancel = true;
 				var seen = new List<string>();
 				vpe.BeforeMail += (s, e) => { seen.Add("BeforeMail"); e.Cancel = cancel; };
 				vpe.AfterMail += (s, e) => seen.Add("AfterMail");
-				Assert.False(vpe.MailDoc());
-				Assert.Equal(Community.ErrorCode.Cancelled, vpe.LastError);
-				cancel = false;
-				Assert.False(vpe.MailDoc());
+				string outbox = Path.GetDirectoryName(Hosting.TempFile(""));
+				Environment.SetEnvironmentVariable("MAIL_OUTBOX", outbox);
+				try
+				{
+					Assert.False(vpe.MailDoc());
+					Assert.Equal(Community.ErrorCode.Cancelled, vpe.LastError);
+					Assert.Empty(Directory.GetFiles(outbox));
+					cancel = false;
+					Assert.True(vpe.MailDoc());
+				}
+				finally
+				{
+					Environment.SetEnvironmentVariable("MAIL_OUTBOX", null);
+				}
 				Assert.Equal(new[] { "BeforeMail", "BeforeMail", "AfterMail" }, seen);
+				string[] message = File.ReadAllLines(Directory.GetFiles(outbox).Single());
+				Assert.Contains("receiver 2:someone@example.com", message);
+				Assert.Contains("subject \"The report\"", message);
+				Assert.Contains("attachment /data/report.csv|report.csv", message);
+				Assert.Contains(message, l => l.StartsWith("object ") && l.Contains("\"mailed\""));
 			}
 		}
 

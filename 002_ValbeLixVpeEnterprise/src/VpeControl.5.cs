@@ -806,6 +806,20 @@ namespace ValbeLix.VpeEnterprise
         }
     
         /// <summary>
+        /// Loads a template file for UseTemplateMargins and UseTemplateSettings
+        /// </summary>
+        /// <param name="FileName">The template file</param>
+        /// <returns>TVPETemplate object in case of success, null if loading failed</returns>
+        public TVPETemplate LoadTemplate(string FileName)
+        {
+            ValidateDocIsOpen();
+            IntPtr TmpHandle = VPEDLL.VpeLoadTemplate(hDocument, ConvertCodepage(FileName));
+            if (TmpHandle == (IntPtr)0)
+                return null;
+            return new TVPETemplate(TmpHandle);
+        }
+
+        /// <summary>
         /// The template's handle and the page number go to the engine unchanged. A null template
         /// throws NullReferenceException before any native call is made.
         /// </summary>
