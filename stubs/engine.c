@@ -3154,7 +3154,9 @@ int VpeMailDoc(void *hDoc)
 		return 0;
 	}
 	if (outbox == NULL || *outbox == 0)
-		outbox = getenv("TMPDIR") != NULL && *getenv("TMPDIR") ? getenv("TMPDIR") : "/tmp";
+		outbox = getenv("TMPDIR");
+	if (outbox == NULL || *outbox == 0)
+		outbox = "/tmp";
 	name = malloc(strlen(outbox) + 32);
 	sprintf(name, "%s/mail-XXXXXX.txt", outbox);
 	fd = mkstemps(name, 4);
