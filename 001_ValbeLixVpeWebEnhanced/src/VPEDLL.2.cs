@@ -712,7 +712,7 @@ namespace ValbeLix.VpeWebEnhanced
     [DllImport("vpex3261.dll", EntryPoint = "#270")]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern double VpePrintBoxU(IntPtr /* VPE_DOC */ hDoc, double x, double y, String s);
-    [DllImport("vpex3261.dll", EntryPoint = "#271")]
+    [DllImport("vpex3261.dll", EntryPoint = "#271", CharSet = CharSet.Unicode)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern double VpeWriteU(IntPtr /* VPE_DOC */ hDoc, double x, double y, double x2, double y2, String s);
     [DllImport("vpex3261.dll", EntryPoint = "#272")]
@@ -748,7 +748,7 @@ namespace ValbeLix.VpeWebEnhanced
     [DllImport("vpex3261.dll", EntryPoint = "#282")]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern int /* int32_t */ VpeGetPicturePageCountU(IntPtr /* VPE_DOC */ hDoc, /* const VPE_CHAR* */ String file_name);
-    [DllImport("vpex3261.dll", EntryPoint = "#283")]
+    [DllImport("vpex3261.dll", EntryPoint = "#283", CharSet = CharSet.Unicode)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern void VpeGetFontNameU(IntPtr /* VPE_DOC */ hDoc, StringBuilder value, ref uint size /* uint32_t */);
     [DllImport("vpex3261.dll", EntryPoint = "#284")]
