@@ -1139,7 +1139,7 @@ namespace ValbeLix.VpeEnterprise
 
         [DllImport("vpee3273.dll", EntryPoint = "#275")]
         [System.Security.SuppressUnmanagedCodeSecurity]
-        public static extern IntPtr VpeOpenDocU(IntPtr hWndParent, string title, int flags);
+        public static extern IntPtr VpeOpenDocU(IntPtr hWndParent, [MarshalAs(UnmanagedType.LPWStr)] string title, int flags);
 
 
         [DllImport("vpee3273.dll", EntryPoint = "#276")]
