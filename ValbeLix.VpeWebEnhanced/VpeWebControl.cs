@@ -2947,8 +2947,7 @@ namespace ValbeLix.VpeWebEnhanced
 		{
 			get
 			{
-                double res = VPEDLL.VpeGetVersion() / 0x100 + (VPEDLL.VpeGetVersion() % 0x100) / 100.0;
-				return res;
+                return VPEDLL.VpeGetVersion() / 0x100 + (VPEDLL.VpeGetVersion() % 0x100) / 100.0;
 			}
 		}
 		/// <summary>
@@ -3656,24 +3655,24 @@ namespace ValbeLix.VpeWebEnhanced
 		{
 			ValidateDocIsClosed();
 			
-			int f = 0;
+			int nFlags = 0;
 			if(bDocFileReadOnly)
 			{
-				f += 65536;
+				nFlags += (int)OpenDocFlag.VpeDocfileReadonly;
 			}
 			
 			// Recorded before the open call so that it reflects whether the swap file existed
 			// before this method ran.
-			bool checkfile = false;
+			bool swapFileExisted = false;
 			
 			if(string.IsNullOrEmpty(SwapFileName))
 			{
-                hDocument = VPEDLL.VpeOpenDoc(System.IntPtr.Zero, "VpeWebControl", f);
+                hDocument = VPEDLL.VpeOpenDoc(System.IntPtr.Zero, "VpeWebControl", nFlags);
             }
             else
             {
-                checkfile = System.IO.File.Exists(SwapFileName);
-                hDocument = VPEDLL.VpeOpenDocFile(System.IntPtr.Zero, SwapFileName, "VpeWebControl", f);
+                swapFileExisted = System.IO.File.Exists(SwapFileName);
+                hDocument = VPEDLL.VpeOpenDocFile(System.IntPtr.Zero, SwapFileName, "VpeWebControl", nFlags);
             }
 			
 			if(hDocument == System.IntPtr.Zero)
@@ -3703,7 +3702,7 @@ namespace ValbeLix.VpeWebEnhanced
             // The cached orientation and size reach the engine only when the swap file did not
             // exist beforehand. A UserDefined format sends the raw width and height; any other
             // format sends just the format id.
-            if (!checkfile)
+            if (!swapFileExisted)
             {
                 VPEDLL.VpeSetPageOrientation(hDocument, (int)enPageOrientation);
                 if (enPageFormat == ValbeLix.VpeCommunity.PageFormat.UserDefined)
@@ -3724,7 +3723,7 @@ namespace ValbeLix.VpeWebEnhanced
 			}
             // A fixed options value goes to the engine on every successful open, after all other
             // setup.
-            VPEDLL.VpeSetPrintOptions(hDocument, 4);
+            VPEDLL.VpeSetPrintOptions(hDocument, (int)ValbeLix.VpeCommunity.PrintOptions.NoAbortDialog);
         }
 
 		internal ErrorCode nLastError;
