@@ -330,67 +330,67 @@ namespace ValbeLix.VpeCommunity
         /// <para>Width of the UDO</para>
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public static int VWIDTH { get { return unchecked((int)-100); } }
+        public static int VWIDTH { get { return -100; } }
 
         /// <summary>
         /// <para>Height of the UDO</para>
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public static int VHEIGHT { get { return unchecked((int)-101); } }
+        public static int VHEIGHT { get { return -101; } }
 
         /// <summary>
         /// <para>Rendering width of the object</para>
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public static int VRENDERWIDTH { get { return unchecked((int)-102); } }
+        public static int VRENDERWIDTH { get { return -102; } }
 
         /// <summary>
         /// <para>Rendering height of the object</para>
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public static int VRENDERHEIGHT { get { return unchecked((int)-103); } }
+        public static int VRENDERHEIGHT { get { return -103; } }
 
         /// <summary>
         /// <para>Left preview border of the UDO</para>
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public static int VUDO_LEFT { get { return unchecked((int)-104); } }
+        public static int VUDO_LEFT { get { return -104; } }
 
         /// <summary>
         /// <para>Right preview border of the UDO</para>
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public static int VUDO_RIGHT { get { return unchecked((int)-105); } }
+        public static int VUDO_RIGHT { get { return -105; } }
 
         /// <summary>
         /// <para>Top preview border of the UDO</para>
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public static int VUDO_TOP { get { return unchecked((int)-106); } }
+        public static int VUDO_TOP { get { return -106; } }
 
         /// <summary>
         /// <para>Bottom preview border of the UDO</para>
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public static int VUDO_BOTTOM { get { return unchecked((int)-107); } }
+        public static int VUDO_BOTTOM { get { return -107; } }
 
         /// <summary>
         /// <para>Width of preview rectangle</para>
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public static int VUDO_WIDTH { get { return unchecked((int)-108); } }
+        public static int VUDO_WIDTH { get { return -108; } }
 
         /// <summary>
         /// <para>Height of preview rectangle</para>
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public static int VUDO_HEIGHT { get { return unchecked((int)-109); } }
+        public static int VUDO_HEIGHT { get { return -109; } }
 
         /// <summary>
         /// <para>Ascent of text block</para>
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public static int VASCENT { get { return unchecked((int)-110); } }
+        public static int VASCENT { get { return -110; } }
 
         #endregion
         #region File License, Init
@@ -2690,8 +2690,7 @@ namespace ValbeLix.VpeCommunity
                 
                 // Needed to convert from CharSet to Codepage for converting strings
                 CHARSETINFO CharSetInfo=new CHARSETINFO();
-                UInt32 CS=(UInt32)value;
-                TranslateCharsetInfo(CS, ref CharSetInfo, 1);
+                TranslateCharsetInfo((UInt32)value, ref CharSetInfo, 1);
                 Codepage = CharSetInfo.ciACP;
             } 
         }
@@ -3832,13 +3831,11 @@ namespace ValbeLix.VpeCommunity
                 Rectangle Frame=ClientRectangle;
                 if (enBorderStyle == BorderStyle.FixedSingle)
                 {
-                    Size InFlateBy=new Size(-1,-1);
-                    Frame.Inflate(InFlateBy);
+                    Frame.Inflate(new Size(-1,-1));
                 }
                 else if (enBorderStyle == BorderStyle.Fixed3D)
                 {
-                    Size InFlateBy=new Size(-2,-2);
-                    Frame.Inflate(InFlateBy);
+                    Frame.Inflate(new Size(-2,-2));
                 }
                 VPEDLL.VpePreviewDocSP(hDocument,Frame.Top, Frame.Left, Frame.Width, Frame.Height, (int)PreviewState.Maximized);
                 TabStop=true;
@@ -4011,13 +4008,11 @@ namespace ValbeLix.VpeCommunity
                 Rectangle Frame=ClientRectangle;
                 if (enBorderStyle == BorderStyle.FixedSingle)
                 {
-                    Size InFlateBy=new Size(-1,-1);
-                    Frame.Inflate(InFlateBy);
+                    Frame.Inflate(new Size(-1,-1));
                 }
                 else if (enBorderStyle == BorderStyle.Fixed3D)
                 {
-                    Size InFlateBy=new Size(-2,-2);
-                    Frame.Inflate(InFlateBy);
+                    Frame.Inflate(new Size(-2,-2));
                 }
                 MoveWindow(VPEDLL.VpeGetWindowHandle(hDocument),Frame.Top, Frame.Left, Frame.Width, Frame.Height, 1);
             }
