@@ -3673,7 +3673,7 @@ namespace ValbeLix.VpeCommunity
                 {    // set the page width and height related to the selected page format during design time
                      if (!bLockPageFormat && (int)value <= 0 && (int)value >= PaperFormat[PaperFormat.Length-1].Id )
                      {   bLockPageFormat = true;
-                         if (!bLockWidthHeight && (int)enPageFormat != 0)
+                         if (!bLockWidthHeight && enPageFormat != PageFormat.UserDefined)
                          {
                              PageWidth = PaperFormat[-(int)value].Width;
                              PageHeight = PaperFormat[-(int)value].Height;
@@ -4207,39 +4207,39 @@ namespace ValbeLix.VpeCommunity
             int WindowFlags = 0;
 
             if (!bExternalWindow)
-                WindowFlags = WindowFlags + 0x8000;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeEmbedded;
             if (!bRulers)
-                WindowFlags = WindowFlags + 0x4000;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoRulers;
             if (!bStatusBar)
-                WindowFlags = WindowFlags + 0x0800;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoStatbar;
             if (!bToolBar)
-                WindowFlags = WindowFlags + 0x0001;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoToolbar;
             if (!btbAbout)
-                WindowFlags = WindowFlags + 0x0200;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoInfobutton;
             if (!btbClose)
-                WindowFlags = WindowFlags + 0x0400;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoUserClose;
             if (btbGrid)
-                WindowFlags = WindowFlags + 0x0040;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeGridbutton;
             if (!btbHelp)
-                WindowFlags = WindowFlags + 0x0100;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoHelpbutton;
             if (!btbNavigate)
-                WindowFlags = WindowFlags + 0x0080;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoMovebtns;
             if (!btbPrint)
-                WindowFlags = WindowFlags + 0x0008;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoPrintbutton;
             if (!btbMail)
-                WindowFlags = WindowFlags + 0x0010;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoMailbutton;
             if (!btbOpen)
-                WindowFlags = WindowFlags + 0x40000;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoOpenButton;
             if (!btbSave)
-                WindowFlags = WindowFlags + 0x80000;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoSaveButton;
             if (!btbScale)
-                WindowFlags = WindowFlags + 0x0020;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoScalebtns;
             if (!bPageScroller)
-                WindowFlags = WindowFlags + 0x1000;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoPagescroller;
             if (!bStatusSegment)
-                WindowFlags = WindowFlags + 0x2000;
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeNoStatusseg;
             if (bDocFileReadOnly)
-                WindowFlags = WindowFlags + 0x10000; 
+                WindowFlags = WindowFlags + (int)OpenDocFlag.VpeDocfileReadonly; 
 
             bool ReadExistingFile = false;
             if (SwapFileName == "")
@@ -4269,7 +4269,7 @@ namespace ValbeLix.VpeCommunity
                 {
                     VPEDLL.VpeSetPageOrientation(hDocument, (int)enPageOrientation);
 
-                    if ((int)enPageFormat == 0)
+                    if (enPageFormat == PageFormat.UserDefined)
                     {
                         VPEDLL.VpeSetPageWidth(hDocument, nPageWidth);
                         VPEDLL.VpeSetPageHeight(hDocument, nPageHeight);
