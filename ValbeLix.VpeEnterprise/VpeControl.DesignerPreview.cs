@@ -81,7 +81,7 @@ namespace ValbeLix.VpeEnterprise
 			ValidateDocIsOpen();
 			// The string's character count is passed as the length argument, so reading
 			// Data.Length throws before the native call if Data is null.
-			return VPEDLL.VpeDevSendData(hDocument, Data, (Int32)Data.Length);
+			return VPEDLL.VpeDevSendData(hDocument, Data, Data.Length);
 		}
 
 		public TVPEBookmark AddBookmark(TVPEBookmark parent, String title)
@@ -471,13 +471,11 @@ namespace ValbeLix.VpeEnterprise
 				Rectangle Dimension = ClientRectangle;
 				if(enBorderStyle == BorderStyle.FixedSingle)
 				{
-					Size sizeInflate = new Size(-1, -1);
-					Dimension.Inflate(sizeInflate);
+					Dimension.Inflate(new Size(-1, -1));
 				}
 				else if(enBorderStyle == BorderStyle.Fixed3D)
 				{
-					Size sizeInflate = new Size(-2, -2);
-					Dimension.Inflate(sizeInflate);
+					Dimension.Inflate(new Size(-2, -2));
 				}
 				VPEDLL.VpePreviewDocSP(hDocument, Dimension.Top, Dimension.Left, Dimension.Width, Dimension.Height, (int)PreviewState.Maximized);
 				// The control only takes part in tab navigation while an embedded preview is

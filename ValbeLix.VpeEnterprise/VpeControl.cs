@@ -513,35 +513,34 @@ namespace ValbeLix.VpeEnterprise
 		// Some special constants.
 
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public static int VFREE { get { return unchecked((int)-2147483549); } }
+		public static int VFREE { get { return -2147483549; } }
 		/// <summary>
 		/// VFREE and the sentinels from here through VBOTTOMMARGIN are consecutive negative ints
-		/// just above int.MinValue, each one less than the one before. The literals already fit in
-		/// int, so unchecked and the cast leave them unchanged.
+		/// just above int.MinValue, each one less than the one before.
 		/// </summary>
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public static int VLEFT { get { return unchecked((int)-2147483550); } }
+		public static int VLEFT { get { return -2147483550; } }
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public static int VRIGHT { get { return unchecked((int)-2147483551); } }
+		public static int VRIGHT { get { return -2147483551; } }
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public static int VLEFTMARGIN { get { return unchecked((int)-2147483552); } }
+		public static int VLEFTMARGIN { get { return -2147483552; } }
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public static int VRIGHTMARGIN { get { return unchecked((int)	-2147483553); } }
+		public static int VRIGHTMARGIN { get { return -2147483553; } }
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public static int VTOP { get { return unchecked((int)-2147483554); } }
+		public static int VTOP { get { return -2147483554; } }
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public static int VBOTTOM { get { return unchecked((int)-2147483555); } }
+		public static int VBOTTOM { get { return -2147483555; } }
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public static int VTOPMARGIN { get { return unchecked((int)-2147483556); } }
+		public static int VTOPMARGIN { get { return -2147483556; } }
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public static int VBOTTOMMARGIN { get { return unchecked((int)-2147483557); } }
+		public static int VBOTTOMMARGIN { get { return -2147483557; } }
 
 		/// <summary>
 		/// Returns the same value as VFREE, the largest of the nine sentinels above, so every other
 		/// sentinel compares below it.
 		/// </summary>
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public static int VMINVFLAG { get { return unchecked((int)-2147483549); } }
+		public static int VMINVFLAG { get { return -2147483549; } }
 
 		/// <summary>
 		/// Small negative codes continue from -100 here down to -110 at VASCENT and do not overlap
