@@ -272,7 +272,7 @@ namespace ValbeLix.VpeEnterprise
 						// bLockWidthHeight is set while UpdatePageFormat is assigning a format
 						// that was derived from the current width and height, so the dimensions
 						// are not overwritten with themselves.
-						if(!bLockWidthHeight && (int)enPageFormat != 0)
+						if(!bLockWidthHeight && enPageFormat != PageFormat.UserDefined)
 						{
 							// After PageWidth, FindPageFormat sees the new width with the old
 							// height and may return UserDefined. After PageHeight it sees both new
@@ -369,28 +369,28 @@ namespace ValbeLix.VpeEnterprise
 			// embedded preview without rulers gives 0x8000 + 0x4000 = 0xC000, and a hidden toolbar
 			// then adds 0x0001.
 			int nFlags = 0;
-			if(!bExternalWindow) nFlags += 0x8000;
-			if(!bRulers) nFlags += 0x4000;
-			if(!bStatusBar) nFlags += 0x0800;
+			if(!bExternalWindow) nFlags += (int)OpenDocFlag.VpeEmbedded;
+			if(!bRulers) nFlags += (int)OpenDocFlag.VpeNoRulers;
+			if(!bStatusBar) nFlags += (int)OpenDocFlag.VpeNoStatbar;
 
 			// ToolBar flag and button flags
-			if(!bToolBar) nFlags += 0x0001;
-			if(!btbAbout) nFlags += 0x0200;
-			if(!btbClose) nFlags += 0x0400;
+			if(!bToolBar) nFlags += (int)OpenDocFlag.VpeNoToolbar;
+			if(!btbAbout) nFlags += (int)OpenDocFlag.VpeNoInfobutton;
+			if(!btbClose) nFlags += (int)OpenDocFlag.VpeNoUserClose;
 			// The grid button is the only toolbar option that adds its flag when enabled; the
 			// others add a flag when disabled.
-			if(btbGrid) nFlags += 0x0040;
-			if(!btbHelp) nFlags += 0x0100;
-			if(!btbNavigate) nFlags += 0x0080;
-			if(!btbPrint) nFlags += 0x0008;
-			if(!btbMail) nFlags += 0x0010;
-			if(!btbOpen) nFlags += 0x40000;
-			if(!btbSave) nFlags += 0x80000;
-			if(!btbScale) nFlags += 0x0020;
-			if(!bPageScroller) nFlags += 0x1000;
-			if(!bStatusSegment) nFlags += 0x2000;
+			if(btbGrid) nFlags += (int)OpenDocFlag.VpeGridbutton;
+			if(!btbHelp) nFlags += (int)OpenDocFlag.VpeNoHelpbutton;
+			if(!btbNavigate) nFlags += (int)OpenDocFlag.VpeNoMovebtns;
+			if(!btbPrint) nFlags += (int)OpenDocFlag.VpeNoPrintbutton;
+			if(!btbMail) nFlags += (int)OpenDocFlag.VpeNoMailbutton;
+			if(!btbOpen) nFlags += (int)OpenDocFlag.VpeNoOpenButton;
+			if(!btbSave) nFlags += (int)OpenDocFlag.VpeNoSaveButton;
+			if(!btbScale) nFlags += (int)OpenDocFlag.VpeNoScalebtns;
+			if(!bPageScroller) nFlags += (int)OpenDocFlag.VpeNoPagescroller;
+			if(!bStatusSegment) nFlags += (int)OpenDocFlag.VpeNoStatusseg;
 
-			if(bDocFileReadOnly) nFlags += 0x10000;
+			if(bDocFileReadOnly) nFlags += (int)OpenDocFlag.VpeDocfileReadonly;
 
 			bool bSwapFileExisted = false;
 			if(SwapFileName == "")
@@ -427,7 +427,7 @@ namespace ValbeLix.VpeEnterprise
 
 					// Format 0 means custom dimensions, so the stored width and height are sent;
 					// any other format sets its own dimensions.
-					if((int)enPageFormat == 0)
+					if(enPageFormat == PageFormat.UserDefined)
 					{
 						VPEDLL.VpeSetPageWidth(hDocument, nPageWidth);
 						VPEDLL.VpeSetPageHeight(hDocument, nPageHeight);
@@ -442,7 +442,7 @@ namespace ValbeLix.VpeEnterprise
 				}
 
 				// Always restore those settings, no matter that the document was newly created or an existing file was opened
-				if(enGridMode == GridMode.InForeground) VPEDLL.VpeSetGridMode(hDocument, 1);
+				if(enGridMode == GridMode.InForeground) VPEDLL.VpeSetGridMode(hDocument, (int)GridMode.InForeground);
 				// These are sent for new and existing documents alike, and only when they differ
 				// from the document's default, except for the rulers measure, which is always
 				// sent.
@@ -548,17 +548,17 @@ namespace ValbeLix.VpeEnterprise
 
 				const int Offs = 6;
 				graphics.DrawImage(pic, Offs, Offs);
-				Font fontCourier = new Font("Arial", 8);
+				Font bannerFont = new Font("Arial", 8);
 				// Each banner line is placed one font height plus one pixel below the previous
 				// one, starting Offs pixels from the top and to the right of the image.
-				int nHeight = (int)(fontCourier.GetHeight(graphics)+1);
+				int nLineHeight = (int)(bannerFont.GetHeight(graphics)+1);
 				var solidBrush = new SolidBrush(Color.Black);
-				graphics.DrawString("IDEAL Software® Virtual Print Engine", fontCourier, solidBrush, pic.Width + 8, Offs);
+				graphics.DrawString("IDEAL Software® Virtual Print Engine", bannerFont, solidBrush, pic.Width + 8, Offs);
 				graphics.DrawString(".NET Control Version " + ControlVersion.ToString("#.00") + 
 					" (" + VpeVersion.ToString("#.00") + ")", 
-					fontCourier, solidBrush, pic.Width + 8, nHeight+Offs);
-				graphics.DrawString("Copyright © 2024 IDEAL Software GmbH.", fontCourier, solidBrush, pic.Width + 8, 2 * nHeight+Offs);
-				graphics.DrawString("All rights reserved.", fontCourier, solidBrush, pic.Width + 8, 3 * nHeight+Offs);
+					bannerFont, solidBrush, pic.Width + 8, nLineHeight+Offs);
+				graphics.DrawString("Copyright © 2024 IDEAL Software GmbH.", bannerFont, solidBrush, pic.Width + 8, 2 * nLineHeight+Offs);
+				graphics.DrawString("All rights reserved.", bannerFont, solidBrush, pic.Width + 8, 3 * nLineHeight+Offs);
 				string sEdition;
 				// Edition values that are not known here are shown as "<unknown>" instead of
 				// throwing.
@@ -572,12 +572,12 @@ namespace ValbeLix.VpeEnterprise
 					case Edition.Interactive: sEdition = "Interactive"; break;
 					default: sEdition = "<unknown>"; break;
 				}
-				graphics.DrawString(sEdition + " Edition", fontCourier, solidBrush, pic.Width + 8, 4 * nHeight+Offs);
+				graphics.DrawString(sEdition + " Edition", bannerFont, solidBrush, pic.Width + 8, 4 * nLineHeight+Offs);
 				// The bitmap, brush and font are created on every design-time paint and disposed
 				// here, so they are not held between paints.
 				pic.Dispose();
 				solidBrush.Dispose();
-				fontCourier.Dispose();
+				bannerFont.Dispose();
 			}
 			else if(!bExternalWindow)
 			{
