@@ -793,13 +793,11 @@ namespace ValbeLix.VpeEnterprise
                 // becomes x = 1, y = 1, 198x98, and with Fixed3D it becomes x = 2, y = 2, 196x96.
                 if (enBorderStyle == BorderStyle.FixedSingle)
                 {
-                    Size borderSize = new Size(-1, -1);
-                    rect.Inflate(borderSize);
+                    rect.Inflate(new Size(-1, -1));
                 }
                 else if (enBorderStyle == BorderStyle.Fixed3D)
                 {
-                    Size borderSize = new Size(-2, -2);
-                    rect.Inflate(borderSize);
+                    rect.Inflate(new Size(-2, -2));
                 }
                 // Because the inset is the same on both axes, rect.Top and rect.Left always hold
                 // the same value here. The final 1 is passed as the last argument of MoveWindow.
