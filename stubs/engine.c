@@ -156,7 +156,7 @@ static const double formats[][2] = {
 #define ERR_PIC_IMPORT 300
 #define ERR_PIC_EXPORT 350
 
-/* PrintAction, PrintOptions, RenderStatus, AutoBreakMode, KeyFunction */
+/* PrintAction, PrintOptions, RenderStatus, AutoBreakMode */
 #define PRINT_ABORT 0
 #define PRINT_START 1
 #define PRINT_END 2
