@@ -363,7 +363,7 @@ public enum RecipientClass
 	To=1,
 	Cc=2,
 	Bcc=3,
-	ResolveName=(int)unchecked((int)0x80000000)
+	ResolveName=unchecked((int)0x80000000)
 };
 
 public enum TiffExportOptions 
